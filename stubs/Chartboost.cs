@@ -1,0 +1,29 @@
+// Stand-in for the Chartboost SDK, with no ad network.
+namespace ChartboostSDK
+{
+    public enum CBMediation
+    {
+        AdMob
+    }
+
+    public enum CBLocation
+    {
+        Default
+    }
+
+    public static class Chartboost
+    {
+        public static void setAutoCacheAds(bool enabled)
+        {
+        }
+
+        public static void setMediation(CBMediation mediation, string version)
+        {
+        }
+
+        public static void showInterstitial(CBLocation location)
+        {
+            System.Console.WriteLine("Chartboost ad at " + location);
+        }
+    }
+}
