@@ -74,6 +74,7 @@ public class AdsManager : MonoBehaviour
         if (Advertisement.IsReady())
         {
             Advertisement.Show();
+            currentAdCounter = 0;
         }
         else
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity Ads SDK, with no ad network.
+// Stand-in for the Unity Ads SDK.
 namespace UnityEngine.Advertisements
 {
     public static class Advertisement

@@ -1,4 +1,4 @@
-// Stand-in for the Chartboost SDK, with no ad network.
+// Stand-in for the Chartboost SDK.
 namespace ChartboostSDK
 {
     public enum CBMediation
